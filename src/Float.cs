@@ -34,8 +34,6 @@ public class Float : MonoBehaviour {
             rb2d.AddForce(upLift);
 
         }
-        rb2d.velocity = new Vector2(0, 0);
-        transform.position = new Vector3(0, waterLevel, 0);
     }
     
 }

@@ -14,7 +14,8 @@ public class SceneTests {
 		Assert.StartsWith("Player_", character.GetComponent<SpriteRenderer>().sprite.name);
 		Assert.Equal(y, character.GetComponent<Animator>().parameters["DistancefromWater"]);
 		Assert.Equal(lift, body.totalForce.y);
-		Assert.Equal(0, character.transform.position.y);
+		Assert.Equal(y, character.transform.position.y);
+		Assert.Equal(rise, body.velocity.y);
 	}
 	[Fact]
 	public void MissingSheetFailsInStart() {
