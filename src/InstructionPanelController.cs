@@ -6,10 +6,10 @@ public class InstructionPanelController : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-        StartCoroutine(setVisible());
+        StartCoroutine(hidePanel());
 	}
 
-    IEnumerator setVisible()
+    IEnumerator hidePanel()
     {
         yield return new WaitForSeconds(1f);
         // Only the alpha changes, so the panel object stays active.
